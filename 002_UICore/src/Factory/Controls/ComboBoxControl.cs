@@ -1,0 +1,126 @@
+using System.Collections.Specialized;
+using System.Globalization;
+using Configuration.Generator.Conventions;
+using Configuration.Generator.Shared.XmlModels;
+using UI.Core.Converters;
+using UI.Core.EventMessenger;
+using UI.Core.Factory.DynamicProperties;
+using UI.Core.Helpers.Types;
+using UI.Core.Model;
+using DynamicPropertyFactory = UI.Core.Factory.DynamicProperties.DynamicPropertyFactory;
+
+namespace UI.Core.Factory.Controls
+{
+    /// <summary>
+    /// Drop-down of integer options. Each option added to the current Collection is also added to
+    /// the allowed values, and each removed option is taken out.
+    /// </summary>
+    public class ComboBoxControl : CollectionControlBase<int>
+    {
+        public ComboBoxControl()
+        {
+            // Only the initial collection is watched. A collection later assigned, for example by
+            // the messenger, does not update AllowedValues.
+            Collection.CollectionChanged += Collection_CollectionChanged;
+        }
+
+        public override ControlType ControlType => ControlType.ComboBox;
+
+        private void Collection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            switch (e.Action)
+            {
+                case NotifyCollectionChangedAction.Add:
+                    // Option values are ints here; the converter in AddAllowedValue then does
+                    // nothing more.
+                    foreach (SelectableDynamicPropertyBase<int> item in e.NewItems)
+                    {
+                        AddAllowedValue(item.Value);
+                    }
+
+                    break;
+                case NotifyCollectionChangedAction.Remove:
+                    foreach (SelectableDynamicPropertyBase<int> item in e.OldItems)
+                    {
+                        RemoveAllowedValue(item.Value);
+                    }
+
+                    break;
+            }
+        }
+
+        public static ComboBoxControl Create(UiControl uiControl)
+        {
+            var comboBoxControl = new ComboBoxControl()
+            {
+                ValidationRule = uiControl.Validate,
+                Disabled = uiControl.Disabled,
+                ReadOnly = uiControl.ReadOnly,
+                Property = PropertyVault.Default.GenerateProperty(uiControl),
+                LabelControl = LabelControl.Create(uiControl)
+            };
+
+            if (uiControl.CollectionConfiguration != null)
+            {
+                foreach (CollectionItem collectionItem in uiControl.CollectionConfiguration.CollectionItems)
+                {
+                    comboBoxControl.Collection.Add(new SelectableDynamicPropertyBase<int>(collectionItem.Text)
+                    {
+                        Key = uiControl.ParameterId.ToString(CultureInfo.InvariantCulture),
+                        CollectionName = uiControl.CollectionConfiguration.Name,
+                        Value = (int)TypeConverter.Convert(typeof(int), collectionItem.Value)
+                    });
+                }
+            }
+
+            if (uiControl.ListConfiguration != null)
+            {
+                // Options come from another list starting at StartId. Delivered collections
+                // replace Collection, and the carry-over rule in the Collection setter applies.
+                Messenger.Instance.Subscribe(comboBoxControl,
+                    x => x.Collection, uiControl.ListConfiguration.StartId);
+            }
+
+            return comboBoxControl;
+        }
+
+        /// <summary>
+        /// Table-row variant. Options are keyed by the given parameterId rather than the
+        /// description's own.
+        /// </summary>
+        public static ComboBoxControl Create(int parameterId, UiControl uiControl, object defaultValue)
+        {
+            var comboBoxControl = new ComboBoxControl()
+            {
+                ValidationRule = uiControl.Validate,
+                Disabled = uiControl.Disabled,
+                ReadOnly = uiControl.ReadOnly,
+                Property = PropertyVault.Default.GenerateProperty(parameterId, uiControl, defaultValue),
+                LabelControl = LabelControl.Create(uiControl)
+            };
+
+            if (uiControl.CollectionConfiguration != null)
+            {
+                foreach (CollectionItem collectionItem in uiControl.CollectionConfiguration.CollectionItems)
+                {
+                    comboBoxControl.Collection.Add(new SelectableDynamicPropertyBase<int>(collectionItem.Text)
+                    {
+                        Key = parameterId.ToString(CultureInfo.InvariantCulture),
+                        CollectionName = uiControl.CollectionConfiguration.Name,
+                        Value = (int)TypeConverter.Convert(typeof(int), collectionItem.Value)
+                    });
+                }
+            }
+
+            if (uiControl.ListConfiguration != null)
+            {
+                // Unlike the standalone version, a converter turns the delivered list into combo
+                // box items.
+                Messenger.Instance.Subscribe(comboBoxControl,
+                    x => x.Collection, uiControl.ListConfiguration.StartId, new ComboBoxItemsSourceConverter());
+            }
+
+            return comboBoxControl;
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Collections.Specialized;
+using UI.Core.Factory.DynamicProperties;
+using UI.Core.Localization;
+using UI.Core.Model;
+
+namespace UI.Core.Factory.Controls
+{
+    /// <summary>
+    /// List control whose Values items are dynamic properties. Any edit to an added item re-raises
+    /// Values changed, so bindings on the whole list refresh.
+    /// </summary>
+    public abstract class ListControlBase<T> : LabeledControlBase
+        where T : DynamicPropertyBase
+    {
+        private readonly PropertyChangedEventHandler _notifyValuesPropertyChanged;
+        private ObservableCollection<T> _values;
+
+        protected ListControlBase()
+        {
+            // The handler is kept in one field so the same instance can be detached before it is
+            // attached again.
+            _notifyValuesPropertyChanged = (sender, args) => { Update(); };
+            Values = new ObservableCollection<T>();
+            // The setter already subscribed to the new collection, so this adds a second handler.
+            // Each add event is therefore handled twice, and the detach-then-attach below keeps
+            // items from getting duplicate handlers.
+            _values.CollectionChanged += Values_CollectionChanged;
+        }
+
+        public ObservableCollection<T> Values
+        {
+            get => _values;
+            set
+            {
+                // Detach from the old collection so it no longer drives this control once
+                // replaced.
+                if (_values != null)
+                    _values.CollectionChanged -= Values_CollectionChanged;
+
+                SetProperty(ref _values, value);
+
+                if (value != null)
+                    value.CollectionChanged += Values_CollectionChanged;
+            }
+        }
+
+        private void Values_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            // Only additions are handled. Items that are removed or replaced keep their handler
+            // and still trigger Update.
+            if (e.Action == NotifyCollectionChangedAction.Add)
+            {
+                if (e.NewItems != null)
+                {
+                    foreach (T dynamicProperty in e.NewItems)
+                    {
+                        if (dynamicProperty != null)
+                        {
+                            dynamicProperty.PropertyChanged -= _notifyValuesPropertyChanged;
+                            dynamicProperty.PropertyChanged += _notifyValuesPropertyChanged;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void Update()
+        {
+            OnPropertyChanged(nameof(Values));
+        }
+    }
+}
