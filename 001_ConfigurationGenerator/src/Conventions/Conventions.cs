@@ -11,7 +11,7 @@ namespace Configuration.Generator.Conventions
     public enum ControlType
     {
         [XmlEnum(Name = "Automatic")]
-        Automatic,
+        Generic,
         /// <summary>
         /// The XML token is "Name", not "Label", so files spell this control as Name.
         /// </summary>
@@ -26,11 +26,11 @@ namespace Configuration.Generator.Conventions
         [XmlEnum(Name = "StateSwitch")]
         StateSwitch,
         [XmlEnum(Name = "StateSwitchMasked")]
-        StateSwitchMasked,
+        StateSwitchMask,
         [XmlEnum(Name = "DropDownList")]
-        DropDownList,
+        ComboBox,
         [XmlEnum(Name = "GroupBox")]
-        GroupBox,
+        Group,
         [XmlEnum(Name = "DataGrid")]
         DataGrid,
         [XmlEnum(Name = "DynamicTable")]
@@ -42,26 +42,26 @@ namespace Configuration.Generator.Conventions
         [XmlEnum(Name = "Button")]
         Button,
         [XmlEnum(Name = "Mac")]
-        Mac,
+        MacTextBox,
         [XmlEnum(Name = "Pin")]
-        Pin,
+        PinTextBox,
         /// <summary>
-        /// The XML token is upper-case "LLS", while the member is Lls.
+        /// The XML token is upper-case "LLS", while the member is LlsList.
         /// </summary>
         [XmlEnum(Name = "LLS")]
-        Lls,
+        LlsList,
         [XmlEnum(Name = "BitMask")]
         BitMask,
         [XmlEnum(Name = "Empty")]
         Empty,
         [XmlEnum(Name = "TextBoxMasked")]
-        TextBoxMasked,
+        TextBoxMask,
         [XmlEnum(Name = "TableLabel")]
         TableLabel,
         [XmlEnum(Name = "Group")]
-        Group,
+        FirmwareUpgradeGroupControl,
         [XmlEnum(Name = "FileTransfer")]
-        FileTransfer,
+        FileTransferControl,
         [XmlEnum(Name = "PrioritySwitch")]
         PrioritySwitch
     }
