@@ -6,8 +6,6 @@ using UI.Core.Converters;
 using UI.Core.EventMessenger;
 using UI.Core.Factory.DynamicProperties;
 using UI.Core.Helpers.Types;
-using UI.Core.Model;
-using DynamicPropertyFactory = UI.Core.Factory.DynamicProperties.DynamicPropertyFactory;
 
 namespace UI.Core.Factory.Controls
 {

@@ -1,7 +1,6 @@
 using Configuration.Generator.Conventions;
 using Configuration.Generator.Shared.XmlModels;
 using UI.Core.Factory.DynamicProperties;
-using DynamicPropertyFactory = UI.Core.Factory.DynamicProperties.DynamicPropertyFactory;
 
 namespace UI.Core.Factory.Controls
 {

@@ -2,9 +2,7 @@ using System.Windows;
 using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using Configuration.Generator.Conventions;
-using Configuration.Generator.Exceptions;
 using Configuration.Generator.Shared.XmlModels;
-using UI.Core.Helpers.Common;
 using UI.Core.Localization;
 
 namespace UI.Core.Factory.Controls

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using UI.Core.Model;
 
 namespace UI.Core.Factory.Controls
 {

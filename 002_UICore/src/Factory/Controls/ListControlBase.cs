@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Specialized;
 using UI.Core.Factory.DynamicProperties;
 using UI.Core.Localization;
-using UI.Core.Model;
 
 namespace UI.Core.Factory.Controls
 {
