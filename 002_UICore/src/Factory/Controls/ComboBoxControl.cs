@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Globalization;
 using Configuration.Generator.Conventions;
@@ -15,14 +16,42 @@ namespace UI.Core.Factory.Controls
     /// </summary>
     public class ComboBoxControl : CollectionControlBase<int>
     {
+        private ObservableCollection<SelectableDynamicPropertyBase<int>> _watchedCollection;
+
         public ComboBoxControl()
         {
-            // Only the initial collection is watched. A collection later assigned, for example by
-            // the messenger, does not update AllowedValues.
-            Collection.CollectionChanged += Collection_CollectionChanged;
+            // A collection later assigned, for example by the messenger, replaces the watched one
+            // and its options become the allowed values.
+            WatchCollection();
+            PropertyChanged += (sender, args) =>
+            {
+                if (args.PropertyName == nameof(Collection))
+                {
+                    WatchCollection();
+                }
+            };
         }
 
         public override ControlType ControlType => ControlType.ComboBox;
+
+        private void WatchCollection()
+        {
+            if (_watchedCollection != null)
+            {
+                _watchedCollection.CollectionChanged -= Collection_CollectionChanged;
+            }
+
+            _watchedCollection = Collection;
+            AllowedValues.Clear();
+            if (_watchedCollection != null)
+            {
+                _watchedCollection.CollectionChanged += Collection_CollectionChanged;
+                foreach (SelectableDynamicPropertyBase<int> item in _watchedCollection)
+                {
+                    AddAllowedValue(item.Value);
+                }
+            }
+        }
 
         private void Collection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {

@@ -233,9 +233,7 @@ namespace UI.Core.Factory.Controls
                 return ControlType.DoubleUpDown;
             }
 
-            // Unlike the other parameter type checks, this one uses the current culture when
-            // comparing.
-            if (string.Equals(uiControl.ParameterType, "bitmask", StringComparison.CurrentCultureIgnoreCase))
+            if (string.Equals(uiControl.ParameterType, "bitmask", StringComparison.OrdinalIgnoreCase))
             {
                 return ControlType.BitMask;
             }

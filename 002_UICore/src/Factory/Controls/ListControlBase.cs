@@ -21,10 +21,7 @@ namespace UI.Core.Factory.Controls
             // The handler is kept in one field so the same instance can be detached before it is
             // attached again.
             _notifyValuesPropertyChanged = (sender, args) => { Update(); };
-            Values = new ObservableCollection<T>();
-            // The setter already subscribed to the new collection, so this adds a second handler.
-            // Each add event is therefore handled twice, and the detach-then-attach below keeps
-            // items from getting duplicate handlers.
+            _values = new ObservableCollection<T>();
             _values.CollectionChanged += Values_CollectionChanged;
         }
 
@@ -47,19 +44,27 @@ namespace UI.Core.Factory.Controls
 
         private void Values_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Only additions are handled. Items that are removed or replaced keep their handler
-            // and still trigger Update.
-            if (e.Action == NotifyCollectionChangedAction.Add)
+            // Items that leave the collection are detached, and items that enter it are attached.
+            // A reset (Clear) names no items, so cleared items keep their handler.
+            if (e.OldItems != null)
             {
-                if (e.NewItems != null)
+                foreach (T dynamicProperty in e.OldItems)
                 {
-                    foreach (T dynamicProperty in e.NewItems)
+                    if (dynamicProperty != null)
                     {
-                        if (dynamicProperty != null)
-                        {
-                            dynamicProperty.PropertyChanged -= _notifyValuesPropertyChanged;
-                            dynamicProperty.PropertyChanged += _notifyValuesPropertyChanged;
-                        }
+                        dynamicProperty.PropertyChanged -= _notifyValuesPropertyChanged;
+                    }
+                }
+            }
+
+            if (e.NewItems != null)
+            {
+                foreach (T dynamicProperty in e.NewItems)
+                {
+                    if (dynamicProperty != null)
+                    {
+                        dynamicProperty.PropertyChanged -= _notifyValuesPropertyChanged;
+                        dynamicProperty.PropertyChanged += _notifyValuesPropertyChanged;
                     }
                 }
             }
