@@ -21,7 +21,7 @@ namespace Configuration.Generator.Shared.Filters
         ICollection<ExistingConfigurationVersion> FilterLowerConfigurationVersions(IEnumerable<ExistingConfigurationVersion> configVersions, Version version);
         void RemoveHardwaresWithoutType(IEnumerable<XmlModels.Software> softwares);
         ICollection<XmlModels.Software> RemoveDuplicateSoftwares(IEnumerable<XmlModels.Software> softwares);
-        void RemoveDuplicateHardwares(IEnumerable<XmlModels.Software> hardwares);
+        void RemoveDuplicateHardwares(IEnumerable<XmlModels.Software> softwares);
         /// <summary>
         /// The offset shifts where the search starts within the softwares array.
         /// </summary>

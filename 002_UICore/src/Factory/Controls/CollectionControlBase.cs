@@ -35,10 +35,10 @@ namespace UI.Core.Factory.Controls
             {
                 // Read the current value before the swap, so a selection can be carried over to
                 // the new options.
-                object tmp = null;
+                object previousValue = null;
                 if (Property != null)
                 {
-                    tmp = Property.GetValue();
+                    previousValue = Property.GetValue();
                 }
 
                 SetProperty(ref _collection, value);
@@ -49,7 +49,7 @@ namespace UI.Core.Factory.Controls
                     // the value is forced to 0.
                     if (_collection != null && _collection.Count > 1)
                     {
-                        Property.UpdateValue(tmp);
+                        Property.UpdateValue(previousValue);
                     }
                     else
                     {

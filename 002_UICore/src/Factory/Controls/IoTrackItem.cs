@@ -23,7 +23,7 @@ namespace UI.Core.Factory.Controls
         private DoubleUpDownControl _lowLevel;
         private BitMaskControl _dataMask;
         private StateSwitchControl _eventOnly;
-        private TextBoxControl _canid;
+        private TextBoxControl _canId;
         private DoubleUpDownControl _averagingConstant;
         private ComboBoxControl _phone;
         private TextBoxControl _text;
@@ -114,8 +114,8 @@ namespace UI.Core.Factory.Controls
 
         public TextBoxControl CanId
         {
-            get => _canid;
-            set => SetProperty(ref _canid, value);
+            get => _canId;
+            set => SetProperty(ref _canId, value);
         }
 
         public DoubleUpDownControl AveragingConstant
