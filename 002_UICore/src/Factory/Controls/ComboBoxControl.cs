@@ -95,7 +95,7 @@ namespace UI.Core.Factory.Controls
                     {
                         Key = uiControl.ParameterId.ToString(CultureInfo.InvariantCulture),
                         CollectionName = uiControl.CollectionConfiguration.Name,
-                        Value = (int)TypeConverter.Convert(typeof(int), collectionItem.Value)
+                        Value = TypeConverter.Convert<int>(collectionItem.Value)
                     });
                 }
             }
@@ -134,7 +134,7 @@ namespace UI.Core.Factory.Controls
                     {
                         Key = parameterId.ToString(CultureInfo.InvariantCulture),
                         CollectionName = uiControl.CollectionConfiguration.Name,
-                        Value = (int)TypeConverter.Convert(typeof(int), collectionItem.Value)
+                        Value = TypeConverter.Convert<int>(collectionItem.Value)
                     });
                 }
             }

@@ -91,13 +91,11 @@ namespace UI.Core.Factory.Controls
         /// </summary>
         public static LabelControl Create(object primaryLocalizationKey, string defaultValue)
         {
-            var labelControl = new LabelControl
+            return new LabelControl
             {
                 LocalizationPrimaryKey = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", primaryLocalizationKey),
                 Text = defaultValue
             };
-
-            return labelControl;
         }
 
         /// <summary>
